@@ -11,7 +11,7 @@ namespace PlaystationNetworkAPI.Core.Common
     /// <summary>
     ///     Gathers information from the web
     /// </summary>
-    internal class Collector
+    public class Collector
     {
         /// <summary>
         /// One container is shared by every request this instance creates, so cookies set by one

@@ -11,7 +11,7 @@ namespace PlaystationNetworkAPI.Core.Common
     /// <summary>
     ///     Parses HTML code to get wanted data
     /// </summary>
-    internal class Parser
+    public class Parser
     {
         internal string _HtmlCode;
         internal string _InnerTextRegexPattern;

@@ -37,17 +37,30 @@ namespace Testing
         [TestMethod()]
         public void GetPlayedGamesTest()
         {
-            // Uses the same fixed player name as the profile test, so the played-games page it
-            // reads can change between runs.
+            // Reads sample-player's stored page from the stand-in site.
             Collector collector = new Collector("sample-player");
             string expected = collector.GamesHtml;
             PlayedGameParser target = new PlayedGameParser(expected);
             List<PlayedGame> actual;
-            // The returned list is not checked, so only an exception thrown while parsing makes
-            // this test fail.
             actual = target.GetPlayedGames();
-            // Inconclusive ends the test as neither passed nor failed, so nothing after it runs.
-            Assert.Inconclusive("Verify the correctness of this test method.");
+            Assert.AreEqual(3, actual.Count);
+            Assert.AreEqual("Demon's Souls", actual[0].Title);
+            Assert.AreEqual("Uncharted 2: Among Thieves", actual[1].Title);
+            Assert.AreEqual("Flower", actual[2].Title);
+            Assert.AreEqual("http://127.0.0.1:8642/game_icons/demons-souls.png", actual[0].ImageUrl);
+            Assert.AreEqual("http://127.0.0.1:8642/trophies/sample-player/demons-souls", actual[0].TrophiesUrl);
+            Assert.AreEqual(33, actual[0].Progress);
+            Assert.AreEqual(16, actual[0].Trophies);
+        }
+
+
+        /// <summary>
+        ///A player who has played no game has an empty list
+        ///</summary>
+        [TestMethod()]
+        public void GetPlayedGamesEmptyTest()
+        {
+            Assert.AreEqual(0, new PlayedGameParser(new Collector("new-player").GamesHtml).GetPlayedGames().Count);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Net;
 using PlaystationNetworkAPI.Core;
 using PlaystationNetworkAPI.Core.US;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -38,18 +39,43 @@ namespace Testing
         [TestMethod()]
         public void GetProfileTest()
         {
-            // The collector is built from a fixed player name, so this test reads that player's
-            // current profile page rather than a stored sample, and its input can change between
-            // runs.
+            // Reads sample-player's stored page from the stand-in site.
             Collector collector = new Collector("sample-player");
             string expected = collector.PsnProfileHtml;
             ProfileParser target = new ProfileParser(expected);
             Profile actual;
-            // The parsed profile is not checked against anything, so only an exception thrown
-            // while parsing makes this test fail.
             actual = target.GetProfile();
-            // Inconclusive ends the test as neither passed nor failed, so nothing after it runs.
-            Assert.Inconclusive("Verify the correctness of this test method.");
+            Assert.AreEqual("sample-player", actual.PsnId);
+            Assert.AreEqual("http://127.0.0.1:8642/user_icons/sample-player.png", actual.AvatarUrl);
+            Assert.AreEqual(12, actual.Level);
+            Assert.AreEqual(45, actual.Progress);
+            Assert.AreEqual(2, actual.Platinum);
+            Assert.AreEqual(17, actual.Gold);
+            Assert.AreEqual(58, actual.Silver);
+            Assert.AreEqual(203, actual.Bronze);
+        }
+
+
+        /// <summary>
+        ///A profile without an avatar image has no AvatarUrl
+        ///</summary>
+        [TestMethod()]
+        public void GetProfileWithoutAvatarTest()
+        {
+            Profile actual = new ProfileParser(new Collector("new-player").PsnProfileHtml).GetProfile();
+            Assert.IsNull(actual.AvatarUrl);
+            Assert.AreEqual(1, actual.Level);
+        }
+
+
+        /// <summary>
+        ///A player the site doesn't hold makes the fetch throw
+        ///</summary>
+        [TestMethod()]
+        public void UnknownPlayerTest()
+        {
+            Collector collector = new Collector("no-such-player");
+            Assert.ThrowsExactly<WebException>(() => collector.PsnProfileHtml);
         }
     }
 }
