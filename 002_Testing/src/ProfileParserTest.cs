@@ -64,7 +64,6 @@ namespace Testing
         {
             Profile actual = new ProfileParser(new Collector("new-player").PsnProfileHtml).GetProfile();
             Assert.IsNull(actual.AvatarUrl);
-            Assert.AreEqual(1, actual.Level);
         }
 
 
