@@ -149,9 +149,12 @@ namespace PlaystationNetworkAPI.Core.Common
         /// <returns>Clean URL</returns>
         internal string CleanUpUrl(string source)
         {
-            // Everything before the first "http" is dropped. If "http" is absent, IndexOf returns
-            // -1 and Substring throws.
-            source = source.Substring(source.IndexOf("http"));
+            // Everything before the first "http" is dropped. A relative source has no "http", so
+            // only the opening quote that the image source pattern captures is dropped.
+            if (source.Contains("http"))
+                source = source.Substring(source.IndexOf("http"));
+            else
+                source = source.TrimStart('"');
 
             if (source.Contains("\""))
                 source = source.Remove(source.IndexOf("\""));
@@ -182,9 +185,9 @@ namespace PlaystationNetworkAPI.Core.Common
         {
             try
             {
-                // Convert.ToInt32 returns 0 for null, so a missing value gives 0, not null.
-                // Non-numeric or out-of-range text throws and is turned into null.
-                return Convert.ToInt32(source);
+                // A missing value (null), non-numeric or out-of-range text throws and is turned
+                // into null.
+                return int.Parse(source);
             }
             catch
             {

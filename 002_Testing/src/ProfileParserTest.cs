@@ -68,6 +68,17 @@ namespace Testing
 
 
         /// <summary>
+        ///A relative avatar path is kept as the page gives it
+        ///</summary>
+        [TestMethod()]
+        public void GetProfileWithRelativeAvatarTest()
+        {
+            Profile actual = new ProfileParser("<img src=\"/user_icons/a.png\" alt=\"avatar\" />").GetProfile();
+            Assert.AreEqual("/user_icons/a.png", actual.AvatarUrl);
+        }
+
+
+        /// <summary>
         ///A player the site doesn't hold makes the fetch throw
         ///</summary>
         [TestMethod()]
