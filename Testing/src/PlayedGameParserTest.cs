@@ -39,8 +39,8 @@ namespace Testing
         {
             // Reads sample-player's stored page from the stand-in site.
             Collector collector = new Collector("sample-player");
-            string expected = collector.GamesHtml;
-            PlayedGameParser target = new PlayedGameParser(expected);
+            string htmlCode = collector.GamesHtml;
+            PlayedGameParser target = new PlayedGameParser(htmlCode);
             List<PlayedGame> actual;
             actual = target.GetPlayedGames();
             Assert.AreEqual(3, actual.Count);

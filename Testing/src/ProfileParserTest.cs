@@ -41,8 +41,8 @@ namespace Testing
         {
             // Reads sample-player's stored page from the stand-in site.
             Collector collector = new Collector("sample-player");
-            string expected = collector.PsnProfileHtml;
-            ProfileParser target = new ProfileParser(expected);
+            string htmlCode = collector.PsnProfileHtml;
+            ProfileParser target = new ProfileParser(htmlCode);
             Profile actual;
             actual = target.GetProfile();
             Assert.AreEqual("sample-player", actual.PsnId);
